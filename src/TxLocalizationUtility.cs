@@ -7,12 +7,8 @@ namespace TxLocalization
 		{
 			for (int i = 0; i < parameters.Length; i += 2)
 			{
-				string oldValue = parameters[i] as string;
-				object obj = parameters[i + 1];
-				text = text.Replace(oldValue, string.Format(formatProvider, "{0}", new object[]
-				{
-					obj
-				}));
+				string placeholder = parameters[i] as string;
+				text = text.Replace(placeholder, string.Format(formatProvider, "{0}", parameters[i + 1]));
 			}
 			return text;
 		}
